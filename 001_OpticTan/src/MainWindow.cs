@@ -291,7 +291,7 @@ namespace OpticTan
 			label.Content = newIntervalValue;
 
 			Storyboard storyboard = (Storyboard)Resources["FadeInAndOut"];
-			storyboard.Begin();
+			storyboard.Begin(this);
 		}
 
 		private void cmdZoomPlus_Click(object sender, RoutedEventArgs e)
