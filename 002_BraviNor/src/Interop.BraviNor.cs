@@ -137,6 +137,22 @@ namespace BraviNor {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainerObject));
         }
         
+        /// <summary>
+        /// Called by Dispose: unadvises every sink still advised and releases the connection point.
+        /// </summary>
+        private void Finalize() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (global::BraviNor.__MibelixLogin_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         public void Dispose() {
             this.Finalize();
             global::System.GC.SuppressFinalize(this);
