@@ -388,7 +388,7 @@ namespace PelraRo
     /// clsOrdnerClass.
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(clsOrdnerClass))]
-    [System.Runtime.InteropServices.GuidAttribute("19E22CCC-6F6D-48B0-962B-20B36EC3B368")]
+    [System.Runtime.InteropServices.GuidAttribute("5E511CB1-A8FD-4E1C-8B12-85F05DB60818")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public interface clsOrdner : _clsOrdner
     {
@@ -452,7 +452,7 @@ namespace PelraRo
     /// Managed alias for a single rights object. CoClass maps construction to clsRightClass.
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(clsRightClass))]
-    [System.Runtime.InteropServices.GuidAttribute("AC22CEFE-E98A-4AB8-BE9D-31B2E5666215")]
+    [System.Runtime.InteropServices.GuidAttribute("E00EC24B-8F7E-48DC-BAD2-B4DB3F771F4B")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public interface clsRight : _clsRight
     {
