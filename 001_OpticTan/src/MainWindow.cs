@@ -76,7 +76,7 @@ namespace OpticTan
 
 				}
 				timer.Tick += new EventHandler(timer_Tick);
-				timer.IsEnabled = true;
+				timer.IsEnabled = data != "";
 			} catch (Exception) {
 
 			}
@@ -344,7 +344,7 @@ namespace OpticTan
             else
             {
                 this.Height = 240 + viewbox.Width;
-                if (viewbox.Width > 440)
+                if (viewbox.Height > 440)
                 {
                     this.Width = viewbox.Height;
                 }
