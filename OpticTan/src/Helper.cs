@@ -6,7 +6,7 @@ namespace OpticTan
 	{
 		public static string Rfill(string input, string fill)
 		{
-			if (((input.Length % 2) != 0))
+			if (input.Length % 2 != 0)
 			{
 				input += fill;
 			}
@@ -15,7 +15,7 @@ namespace OpticTan
 
 		public static string Lfill(string input, string fill)
 		{
-			if (((input.Length % 2) != 0))
+			if (input.Length % 2 != 0)
 			{
 				input = fill + input;
 			}
@@ -30,7 +30,7 @@ namespace OpticTan
 		public static string IntToHex(int input, bool padding)
 		{
 			string result = Convert.ToString(input, 16).ToUpper();
-			if ((padding && result.Length == 1))
+			if (padding && result.Length == 1)
 			{
 				result = "0" + result;
 			}
@@ -74,25 +74,25 @@ namespace OpticTan
 		public static string CompLuhn(string input, int version)
 		{
 			int ret = 0;
-			for (int i = 0; (i < input.Length); i++)
+			for (int i = 0; i < input.Length; i++)
 			{
-				if (((i % 2) != 0))
+				if (i % 2 != 0)
 				{
-					ret += Helper.SumOfDigits(2 * Helper.HexToInt(input.Substring(i, ((i + 1) - i))));
+					ret += Helper.SumOfDigits(2 * Helper.HexToInt(input.Substring(i, 1)));
 				}
-				else if ((version == 1))
+				else if (version == 1)
 				{
-					ret += Helper.HexToInt(input.Substring(i, ((i + 1) - i)));
+					ret += Helper.HexToInt(input.Substring(i, 1));
 				}
 				else
 				{
-					ret += Helper.SumOfDigits(Helper.HexToInt(input.Substring(i, ((i + 1) - i))));
+					ret += Helper.SumOfDigits(Helper.HexToInt(input.Substring(i, 1)));
 				}
 			}
-			ret = (ret % 10);
-			if ((ret != 0))
+			ret = ret % 10;
+			if (ret != 0)
 			{
-				ret = (10 - ret);
+				ret = 10 - ret;
 			}
 			return Helper.IntToHex(ret);
 		}
@@ -107,12 +107,12 @@ namespace OpticTan
 		/// </summary>
 		public static string CompXor(string input)
 		{
-			int XOR = 0;
-			for (int c = input.Length, i = 0; (i < c); i++)
+			int xor = 0;
+			for (int i = 0; i < input.Length; i++)
 			{
-				XOR = (XOR ^ Convert.ToInt32(input.Substring(i, ((i + 1) - i)), 16));
+				xor = xor ^ Convert.ToInt32(input.Substring(i, 1), 16);
 			}
-			return Helper.IntToHex(XOR);
+			return Helper.IntToHex(xor);
 		}
 
 		/// <summary>
@@ -122,12 +122,9 @@ namespace OpticTan
 		{
 			try
 			{
+				for (int i = 0; i < input.Length; i++)
 				{
-					var _with1 = input;
-					for (int i = 0; (i < _with1.Length); i++)
-					{
-						Helper.DecToInt(_with1.Substring(i, ((i + 1) - i)));
-					}
+					Helper.DecToInt(input.Substring(i, 1));
 				}
 			}
 			catch (Exception)
@@ -142,13 +139,13 @@ namespace OpticTan
 		public static string ToHex(string input)
 		{
 			string ret = "";
-			for (int i = 0; (i < input.Length); i++)
+			for (int i = 0; i < input.Length; i++)
 			{
 				// Characters of 128 and above are dropped. Each remaining character normally
 				// yields two hex digits; control characters below 16 yield only one.
-				if ((input[i] < 128))
+				if (input[i] < 128)
 				{
-					ret += Helper.IntToHex(((int)input[i]));
+					ret += Helper.IntToHex(input[i]);
 				}
 			}
 			return ret;
