@@ -1,7 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Threading;
 
 namespace OpticTan
 {
@@ -26,23 +23,19 @@ namespace OpticTan
 		{
 			get
 			{
-				string tan = "";
-				string bde1_b = "";
-				string bde2_b = "";
-				string len = "";
+				string tan = toData(startCode, 8);
+				string bde1_b = toData(bde1, 12);
+				string bde2_b = toData(bde2, 12);
 
-				tan = toData(startCode, 8);
-				bde1_b = toData(bde1, 12);
-				bde2_b = toData(bde2, 12);
-
-				string tmp = tan + bde1_b + bde2_b;
+				string data = tan + bde1_b + bde2_b;
+				string len;
 				switch (version)
 				{
 					case 1:
-						len = Helper.IntToHex(tmp.Length / 2);
+						len = Helper.IntToHex(data.Length / 2);
 						break;
 					default:
-						len = Helper.IntToHex((tmp.Length / 2) + 1);
+						len = Helper.IntToHex((data.Length / 2) + 1);
 						break;
 				}
 				// Pads the length to two hex digits so the XOR checksum and the layout stay
@@ -51,21 +44,20 @@ namespace OpticTan
 				{
 					len = "0" + len;
 				}
-				string cc1 = Helper.CompXor(len + tmp);
-				string decoded = tan.Substring(2, tan.Length - 2);
+				string cc1 = Helper.CompXor(len + data);
+				string input = tan.Substring(2, tan.Length - 2);
 				if (bde1_b.Length > 2)
 				{
-					decoded = decoded + bde1_b.Substring(2, bde1_b.Length - 2);
+					input = input + bde1_b.Substring(2, bde1_b.Length - 2);
 				}
 				if (bde2_b.Length > 2)
 				{
-					decoded = decoded + bde2_b.Substring(2, bde2_b.Length - 2);
+					input = input + bde2_b.Substring(2, bde2_b.Length - 2);
 				}
-				// Here the Luhn digit comes before the XOR digit, which is the reverse of the V4
-				// order.
-				string cc2 = Helper.CompLuhn(decoded, version);
+				// As in V4, the Luhn digit (cc2 here) comes before the XOR digit (cc1).
+				string cc2 = Helper.CompLuhn(input, version);
 
-				return len + tmp + cc2 + cc1;
+				return len + data + cc2 + cc1;
 
 			}
 
@@ -94,13 +86,10 @@ namespace OpticTan
 		private string toAscii(string input)
 		{
 			string prefix = "1";
-			string length = null;
-			string data = null;
-
-			data = Helper.ToHex(input);
+			string data = Helper.ToHex(input);
 			// The prefix "1" plus a one-digit length only forms a single byte while the length is
 			// below 16, which max_length 12 guarantees.
-			length = Helper.IntToHex(input.Length);
+			string length = Helper.IntToHex(input.Length);
 
 			return prefix + length + data;
 		}
@@ -108,8 +97,7 @@ namespace OpticTan
 		private string toBcd(string input)
 		{
 			string prefix = "0";
-			string length = null;
-			string data = null;
+			string data;
 
 			// Versions 1 and 2 pad odd-length digit strings on the left with F; later versions pad
 			// on the right.
@@ -123,7 +111,7 @@ namespace OpticTan
 					data = Helper.Rfill(input, "F");
 					break;
 			}
-			length = Helper.IntToHex((data.Length / 2));
+			string length = Helper.IntToHex(data.Length / 2);
 
 			return prefix + length + data;
 		}
