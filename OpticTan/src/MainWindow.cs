@@ -1,10 +1,8 @@
 using System;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using System.Collections.Generic;
-using OpticTan;
 
 namespace OpticTan
 {
@@ -249,7 +247,7 @@ namespace OpticTan
 						usState = ST_CLK1_UP;
 						usPos++;
 						// Wraps around so the code blinks repeatedly until the window closes.
-						if (usPos >= data .Length)
+						if (usPos >= data.Length)
 						{
 							usPos = 0;
 						}
@@ -282,13 +280,10 @@ namespace OpticTan
 
 		private void SetLabelValueAndAnimate()
 		{
-			Label label = lblInterval;
-			Label tableLabel = tblInterval;
-
             // Updates both the toolbar label and the overlay label, then fades the overlay in and
             // out over 1.6 s.
-            object newIntervalValue = tableLabel.Content = timer.Interval.Milliseconds + " ms";
-			label.Content = newIntervalValue;
+			tblInterval.Content = timer.Interval.Milliseconds + " ms";
+			lblInterval.Content = tblInterval.Content;
 
 			Storyboard storyboard = (Storyboard)Resources["FadeInAndOut"];
 			storyboard.Begin(this);
@@ -318,7 +313,7 @@ namespace OpticTan
 		{
 			rotate.Angle = (cmdLayoutHorizontal.IsChecked == true) ? 0 : 270;
 			SetWindowSize();
-			Console.WriteLine("Height:"+viewbox .Height);
+			Console.WriteLine("Height:" + viewbox.Height);
 			Console.WriteLine("Width:" + viewbox.Width);
 
 		}
