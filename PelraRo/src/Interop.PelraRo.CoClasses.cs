@@ -6,12 +6,12 @@ namespace PelraRo
     using System.Runtime.InteropServices;
     
     /// <summary>
-    /// Imported COM interface for grid display settings. TypeLibType 16 is the hidden type flag, so
+    /// Imported COM interface for grid display settings. The FHidden type flag means that
     /// scripting clients do not list it. Its members are called in declaration order through the
     /// interface layout, so members must not be reordered, inserted or removed.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("4F67683B-99F5-4B95-9EB3-CA3F00800FD5")]
     public interface clsGrid___v0
     {
@@ -178,14 +178,14 @@ namespace PelraRo
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(clsOptionenClass))]
     [System.Runtime.InteropServices.GuidAttribute("39F243F3-5384-4184-A031-7BDEBE6C2B9D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComConversionLoss]
     public interface clsOptionen : _clsOptionen
     {
     }
     
     /// <summary>
-    /// Creatable COM class for the options component. TypeLibType 2 is the can-create flag.
+    /// Creatable COM class for the options component, flagged FCanCreate.
     /// ClassInterfaceType.None means no extra class interface is generated, so callers go through
     /// the listed interfaces.
     /// </summary>
@@ -193,7 +193,7 @@ namespace PelraRo
     [System.Runtime.InteropServices.GuidAttribute("97749643-CC08-4C07-9AF3-3DAF8764E10C")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComConversionLoss]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class clsOptionenClass : _clsOptionen, clsOptionen
     {
         /// <summary>
@@ -265,7 +265,7 @@ namespace PelraRo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("39F243F3-5384-4184-A031-7BDEBE6C2B9D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComConversionLoss]
     public interface clsOptionen___v0
     {
@@ -389,7 +389,7 @@ namespace PelraRo
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(clsOrdnerClass))]
     [System.Runtime.InteropServices.GuidAttribute("5E511CB1-A8FD-4E1C-8B12-85F05DB60818")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface clsOrdner : _clsOrdner
     {
     }
@@ -402,7 +402,7 @@ namespace PelraRo
     [System.Runtime.InteropServices.GuidAttribute("19E22CCC-6F6D-48B0-962B-20B36EC3B368")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComConversionLoss]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class clsOrdnerClass : _clsOrdner, clsOrdner
     {
         /// <summary>
@@ -453,7 +453,7 @@ namespace PelraRo
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(clsRightClass))]
     [System.Runtime.InteropServices.GuidAttribute("E00EC24B-8F7E-48DC-BAD2-B4DB3F771F4B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface clsRight : _clsRight
     {
     }
@@ -489,7 +489,7 @@ namespace PelraRo
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(clsUmsClass))]
     [System.Runtime.InteropServices.GuidAttribute("2D6EAE8C-5169-4196-98F6-DCCD50F45004")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface clsUms : _clsUms
     {
     }
@@ -539,7 +539,7 @@ namespace PelraRo
     /// and that interleaved order must be kept.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("2D6EAE8C-5169-4196-98F6-DCCD50F45004")]
     public interface clsUms___v0
     {

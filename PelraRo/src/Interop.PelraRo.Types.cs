@@ -13,7 +13,7 @@ namespace PelraRo
         event __MibelixProgress_CancelEventHandler Cancel;
     }
 
-    [CoClass(typeof(MibelixProgressClass)), Guid("FFE853C8-67D7-4140-B4EA-07D300D3B136"), TypeLibType((short) 16)]
+    [CoClass(typeof(MibelixProgressClass)), Guid("FFE853C8-67D7-4140-B4EA-07D300D3B136"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface MibelixProgress : _MibelixProgress, __MibelixProgress_Event
     {
     }
@@ -23,12 +23,12 @@ namespace PelraRo
     {
     }
 
-    [CoClass(typeof(colRightsClass)), Guid("A5C513C8-29D7-468B-9B78-90B55D3CE624"), TypeLibType((short) 16)]
+    [CoClass(typeof(colRightsClass)), Guid("A5C513C8-29D7-468B-9B78-90B55D3CE624"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface colRights : _colRights
     {
     }
 
-    [Guid("4F67683B-99F5-4B95-9EB3-CA3F00800FD5"), TypeLibType((short) 16)]
+    [Guid("4F67683B-99F5-4B95-9EB3-CA3F00800FD5"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface clsGrid
     {
     }

@@ -10,7 +10,7 @@ namespace PelraRo
     /// the type library, so the late-bound caller binds by that number. Changing or reusing a
     /// DispId silently rebinds a caller to a different member.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10), Guid("94C3D270-D9D8-490C-AAB1-431618399103")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("94C3D270-D9D8-490C-AAB1-431618399103")]
     public interface clsUms___v1
     {
         [DispId(0x40030000)]
@@ -157,7 +157,7 @@ namespace PelraRo
     /// caller holding either interface reaches the same slots, so both declarations must be kept in
     /// step when a member changes.
     /// </summary>
-    [ComImport, Guid("DBDEC9AD-8EED-4FC0-ADF5-CC983A0DBACD"), TypeLibType((short) 0x10)]
+    [ComImport, Guid("DBDEC9AD-8EED-4FC0-ADF5-CC983A0DBACD"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface clsUms___v2
     {
         [DispId(0x40030000)]
@@ -275,7 +275,7 @@ namespace PelraRo
     /// ItemByID the default member, so a late-bound call of the object with one argument resolves
     /// to a lookup by KontoID.
     /// </summary>
-    [ComImport, Guid("A5C513C8-29D7-468B-9B78-90B55D3CE624"), TypeLibType((short) 2), ClassInterface((short) 0), DefaultMember("ItemByID")]
+    [ComImport, Guid("A5C513C8-29D7-468B-9B78-90B55D3CE624"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), DefaultMember("ItemByID")]
     public class colRightsClass : _colRights, colRights
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
