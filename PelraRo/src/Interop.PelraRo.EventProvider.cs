@@ -36,7 +36,7 @@ namespace PelraRo {
 										178,
 										33});
             m_ConnectionPointContainer.FindConnectionPoint(ref _eventSinkGUID, out _connectPoint);
-            m_ConnectionPoint = (IConnectionPoint)_connectPoint;
+            m_ConnectionPoint = _connectPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         public event __MibelixProgress_CancelEventHandler Cancel {
@@ -56,7 +56,7 @@ namespace PelraRo {
                     m_ConnectionPoint.Advise(_eventSinkHelper, out _cookie);
                     // The cookie is kept so that remove can Unadvise exactly this sink.
                     _eventSinkHelper.m_dwCookie = _cookie;
-                    _eventSinkHelper.m_CancelDelegate = (__MibelixProgress_CancelEventHandler)value;
+                    _eventSinkHelper.m_CancelDelegate = value;
                     m_aEventSinkHelpers.Add(_eventSinkHelper);
                 }
                 finally {
